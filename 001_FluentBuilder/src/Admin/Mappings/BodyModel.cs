@@ -1,0 +1,10 @@
+namespace WireMock.Admin.Mappings
+{
+    /// <summary>
+    /// The matchers of a request body.
+    /// </summary>
+    public class BodyModel
+    {
+        public MatcherModel[] Matchers { get; set; }
+    }
+}

@@ -1,0 +1,10 @@
+namespace WireMock.Admin.Mappings
+{
+    /// <summary>
+    /// The matchers of a request path.
+    /// </summary>
+    public class PathModel
+    {
+        public MatcherModel[] Matchers { get; set; }
+    }
+}
