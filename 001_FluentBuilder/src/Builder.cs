@@ -20,6 +20,8 @@ namespace FluentBuilder
         public Builder<T> WithObject(Func<T> func)
         {
             Object = new Lazy<T>(func);
+            // Created now: each Build replaces a Lazy whose value is not yet created.
+            _ = Object.Value;
             return this;
         }
 

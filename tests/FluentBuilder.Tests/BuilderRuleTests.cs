@@ -64,6 +64,17 @@ namespace FluentBuilder.Tests
         }
 
         [Fact]
+        public void WithObject_gives_the_model_that_Build_returns()
+        {
+            var given = new StatusModel { Status = "given" };
+            var builder = new StatusModelBuilder().WithStatus("from setter");
+
+            builder.WithObject(given);
+
+            Assert.Same(given, builder.Build());
+        }
+
+        [Fact]
         public void A_throwing_nested_action_fails_each_Build_until_the_part_is_set_anew()
         {
             var builder = new MappingModelBuilder()
